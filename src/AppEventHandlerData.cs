@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class AppEventHandlerData : MonoBehaviour {
+	public static AppEventHandlerData Instance;
+
+	public Product noAdsProduct = new Product();
+
+	private void Awake() {
+		Instance = this;
+	}
+
+	[System.Serializable]
+	public class Product {
+		public string productId;
+	}
+}

@@ -1,0 +1,3 @@
+public class Gameplay {
+	public enum State { Offgame, Playing, Pause, Dead }
+}

@@ -1,0 +1,3 @@
+public class Tutorial {
+	public enum TutorialStep { None }
+}
