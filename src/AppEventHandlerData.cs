@@ -3,7 +3,7 @@ using UnityEngine;
 public class AppEventHandlerData : MonoBehaviour {
 	public static AppEventHandlerData Instance;
 
-	public Product noAdsProduct = new Product();
+	public Product noAdsProduct = new();
 
 	private void Awake() {
 		Instance = this;
