@@ -15,7 +15,6 @@ public class UILoadingBarPanel : MonoBehaviour
         // Full bar width is captured once from the initial anchors; e.g. left 10, right 310 gives
         // 300.
         diffAnchor = rightAnchor - leftAnchor;
-        panel.rightAnchor.absolute = rightAnchor;
     }
 
     private void Update()
