@@ -12,7 +12,7 @@ public class GameTests {
 		int crossings = 0;
 		EventManager.CheckpointCrossing += () => crossings++;
 		GameObject checkpoint = new GameObject().AddComponent<CheckpointTrigger>().gameObject;
-		Collider player = new GameObject { layer = 8 }.AddComponent<Collider>();
+		Collider player = new GameObject { layer = LayerMask.NameToLayer("Player") }.AddComponent<Collider>();
 		checkpoint.SendMessage("OnTriggerEnter", new GameObject().AddComponent<Collider>());
 		Assert.Equal(0, crossings);
 		checkpoint.SendMessage("OnTriggerEnter", player);
